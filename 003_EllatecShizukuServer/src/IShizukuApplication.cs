@@ -1,10 +1,6 @@
 using System;
-using Android.App;
 using Android.Content;
 using Android.OS;
-using Android.Systems;
-using Android.Util;
-using Android.Provider;
 using Android.Runtime;
 
 namespace Ellatec.Shizuku.Server

@@ -100,7 +100,7 @@ namespace Ellatec.Shizuku.Server
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
-		public static global::Ellatec.Shizuku.Server.IShizukuService DefaultImpl {
+		public static unsafe global::Ellatec.Shizuku.Server.IShizukuService DefaultImpl {
 			// Metadata.xml XPath method reference: path="/api/package[@name='ellatec.shizuku.server']/class[@name='IShizukuService.Stub']/method[@name='getDefaultImpl' and count(parameter)=0]"
 			[Register ("getDefaultImpl", "()Lmoe/shizuku/server/IShizukuService;", "")]
 			get {

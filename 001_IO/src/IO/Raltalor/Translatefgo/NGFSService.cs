@@ -1,11 +1,8 @@
 using System;
 using System.Text;
-using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Java.Interop;
 
 namespace IO.Raltalor.Translatefgo {

@@ -1,0 +1,44 @@
+// Stand-in for the java.lang classes of Android's Java runtime that the bindings reach: Object, String
+// and Throwable with the exception classes that the stand-in VM and the stand-in libraries throw.
+using System;
+
+namespace Stubs.Jvm {
+
+	[JavaClass ("java/lang/Object")]
+	internal class JavaObject : JObject {
+		[Java ("<init>", "()V")]
+		void Init () {}
+
+		[Java ("toString", "()Ljava/lang/String;")]
+		string ToJavaString () => Class.JavaName + "@" + Handle.ToString ("x");
+	}
+
+	[JavaClass ("java/lang/Throwable")]
+	internal sealed class JThrowable : JObject {
+		/// <summary>Each subclass and its superclass; they share this implementation.</summary>
+		public static readonly string[][] Hierarchy = {
+			new[] { "java/lang/Exception", "java/lang/Throwable" },
+			new[] { "java/lang/Error", "java/lang/Throwable" },
+			new[] { "java/lang/RuntimeException", "java/lang/Exception" },
+			new[] { "java/lang/IllegalArgumentException", "java/lang/RuntimeException" },
+			new[] { "java/lang/IllegalStateException", "java/lang/RuntimeException" },
+			new[] { "java/lang/NullPointerException", "java/lang/RuntimeException" },
+			new[] { "java/lang/LinkageError", "java/lang/Error" },
+			new[] { "java/lang/NoClassDefFoundError", "java/lang/LinkageError" },
+			new[] { "java/lang/IncompatibleClassChangeError", "java/lang/LinkageError" },
+			new[] { "java/lang/NoSuchMethodError", "java/lang/IncompatibleClassChangeError" },
+			new[] { "java/lang/InstantiationException", "java/lang/Exception" },
+		};
+
+		public string? Message;
+
+		[Java ("<init>", "(Ljava/lang/String;)V")]
+		void Init (string? message) => Message = message;
+
+		[Java ("getMessage", "()Ljava/lang/String;")]
+		string? GetMessage () => Message;
+
+		[Java ("toString", "()Ljava/lang/String;")]
+		string ToJavaString () => Message == null ? Class.JavaName : Class.JavaName + ": " + Message;
+	}
+}

@@ -1,0 +1,164 @@
+// Stand-in for Java.Interop, the JNI layer of .NET for Android: peer members that resolve a
+// binding's "name.signature" strings on its Java class and call them in the stand-in VM.
+using System;
+using System.Runtime.InteropServices;
+using Stubs.Jvm;
+
+namespace Java.Interop {
+
+	public struct JniObjectReference {
+		public IntPtr Handle { get; }
+		public JniObjectReference (IntPtr handle) { Handle = handle; }
+	}
+
+	/// <summary>One JNI argument (jvalue); the signature says which field holds it.</summary>
+	[StructLayout (LayoutKind.Explicit)]
+	public struct JniArgumentValue {
+		[FieldOffset (0)] internal bool z;
+		[FieldOffset (0)] internal int i;
+		[FieldOffset (0)] internal long j;
+		[FieldOffset (0)] internal IntPtr l;
+
+		public JniArgumentValue (bool value) { this = default; z = value; }
+		public JniArgumentValue (int value) { this = default; i = value; }
+		public JniArgumentValue (long value) { this = default; j = value; }
+		public JniArgumentValue (IntPtr value) { this = default; l = value; }
+	}
+
+	public sealed class JniType {
+		internal readonly JClass Class;
+		internal JniType (JClass c) { Class = c; }
+		public JniObjectReference PeerReference => new JniObjectReference (Class.Handle);
+	}
+
+	public class JniPeerMembers {
+		readonly string jniPeerTypeName;
+		JniType? peerType;
+
+		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
+		{
+			this.jniPeerTypeName = jniPeerTypeName;
+			ManagedPeerType = managedPeerType;
+			InstanceMethods = new JniInstanceMethods (this);
+			StaticMethods = new JniStaticMethods (this);
+		}
+
+		public Type ManagedPeerType { get; }
+		public JniInstanceMethods InstanceMethods { get; }
+		public JniStaticMethods StaticMethods { get; }
+
+		public JniType JniPeerType => peerType ??= JniCall.Run (() => new JniType (Vm.FindClass (jniPeerTypeName)));
+
+		internal JClass Class => JniPeerType.Class;
+
+		public sealed unsafe class JniInstanceMethods {
+			readonly JniPeerMembers members;
+			internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
+
+			/// <summary>
+			/// For the members' own type: a new instance of their class with the constructor run. For a
+			/// managed subclass: an instance of the class made for it; FinishCreateInstance runs the
+			/// constructor once the peer is bound.
+			/// </summary>
+			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
+			{
+				var args = JniCall.Read (constructorSignature, parameters);
+				return JniCall.Run (() => {
+					var c = members.Class;
+					if (declaringType == members.ManagedPeerType)
+						return new JniObjectReference (Vm.NewObject (c, constructorSignature, args).Handle);
+					return new JniObjectReference (Vm.Allocate (Vm.ClassForManaged (declaringType, c)).Handle);
+				});
+			}
+
+			public void FinishCreateInstance (string constructorSignature, Java.Lang.Object self, JniArgumentValue* parameters)
+			{
+				if (self.GetType () == members.ManagedPeerType)
+					return;
+				var args = JniCall.Read (constructorSignature, parameters);
+				JniCall.Run (() => {
+					Vm.Construct (members.Class, Vm.Get (self.Handle)!, constructorSignature, args);
+					return 0;
+				});
+			}
+
+			/// <summary>
+			/// Virtual dispatch, except for an object whose managed type is not the members' own (a
+			/// managed subclass calling its base, or a bound subclass): then the method runs that the
+			/// object's nearest bound class resolves, so a base call does not loop back into an override.
+			/// </summary>
+			object? Virtual (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) =>
+				Call (encodedMember, self, parameters, self.GetType () == members.ManagedPeerType);
+
+			object? Call (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters, bool virtualCall)
+			{
+				var args = JniCall.Read (encodedMember, parameters);
+				return JniCall.Run (() => {
+					var obj = Vm.Get (self.Handle) ?? throw Vm.Throw ("java/lang/NullPointerException", encodedMember);
+					return Vm.Invoke (Vm.Resolve (virtualCall ? obj.Class : self.JniPeerMembers.Class, encodedMember), obj, args);
+				});
+			}
+
+			public void InvokeVirtualVoidMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) => Virtual (encodedMember, self, parameters);
+			public bool InvokeVirtualBooleanMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) => (bool) Virtual (encodedMember, self, parameters)!;
+			public int InvokeVirtualInt32Method (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) => (int) Virtual (encodedMember, self, parameters)!;
+			public long InvokeVirtualInt64Method (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) => (long) Virtual (encodedMember, self, parameters)!;
+			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) => JniCall.Reference (Virtual (encodedMember, self, parameters));
+
+			public void InvokeAbstractVoidMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, true);
+			public bool InvokeAbstractBooleanMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) => (bool) Call (encodedMember, self, parameters, true)!;
+			public int InvokeAbstractInt32Method (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) => (int) Call (encodedMember, self, parameters, true)!;
+			public long InvokeAbstractInt64Method (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) => (long) Call (encodedMember, self, parameters, true)!;
+			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) => JniCall.Reference (Call (encodedMember, self, parameters, true));
+		}
+
+		public sealed unsafe class JniStaticMethods {
+			readonly JniPeerMembers members;
+			internal JniStaticMethods (JniPeerMembers members) { this.members = members; }
+
+			object? Call (string encodedMember, JniArgumentValue* parameters)
+			{
+				var args = JniCall.Read (encodedMember, parameters);
+				return JniCall.Run (() => {
+					var m = Vm.Resolve (members.Class, encodedMember);
+					if (!m.IsStatic)
+						throw Vm.Throw ("java/lang/NoSuchMethodError", "not static: " + encodedMember);
+					return Vm.Invoke (m, null, args);
+				});
+			}
+
+			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Call (encodedMember, parameters)!;
+			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Call (encodedMember, parameters)!;
+			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => JniCall.Reference (Call (encodedMember, parameters));
+		}
+	}
+
+	/// <summary>The crossing from C# into the VM: arguments read by signature, Java exceptions surfaced.</summary>
+	static unsafe class JniCall {
+		/// <summary>Reads the arguments that a signature (or a "name.signature" key) lists.</summary>
+		public static object?[] Read (string signature, JniArgumentValue* parameters)
+		{
+			var types = Vm.ParameterTypes (signature);
+			var values = new object? [types.Count];
+			for (int i = 0; i < values.Length; i++)
+				values [i] = types [i] switch {
+					"Z" => parameters [i].z,
+					"I" => parameters [i].i,
+					"J" => parameters [i].j,
+					_ => Vm.Get (parameters [i].l),
+				};
+			return values;
+		}
+
+		public static JniObjectReference Reference (object? value) => new JniObjectReference (Vm.Ref ((JObject?) value));
+
+		public static T Run<T> (Func<T> call)
+		{
+			try {
+				return call ();
+			} catch (JavaException e) {
+				throw Java.Lang.Throwable.FromJava (e.Throwable);
+			}
+		}
+	}
+}
