@@ -8,7 +8,7 @@ using Stubs.Jvm;
 namespace Java.Lang {
 
 	[Register ("java/lang/Object", DoNotGenerateAcw=true)]
-	public class Object : IJavaObject, IDisposable {
+	public class Object : IJavaObject {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
 
 		public IntPtr Handle { get; private set; }
@@ -40,12 +40,6 @@ namespace Java.Lang {
 
 		public override unsafe string? ToString () =>
 			JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-
-		public void Dispose ()
-		{
-			Dispose (true);
-			GC.SuppressFinalize (this);
-		}
 
 		protected virtual void Dispose (bool disposing) {}
 	}

@@ -165,7 +165,7 @@ namespace Stubs.Jvm {
 			return Register (o);
 		}
 
-		public static JObject NewObject (JClass c, string ctorSignature, params object?[] args)
+		public static JObject NewObject (JClass c, string ctorSignature, object?[] args)
 		{
 			var o = Allocate (c);
 			Construct (c, o, ctorSignature, args);
@@ -177,10 +177,6 @@ namespace Stubs.Jvm {
 			var ctor = c.Find ("<init>." + ctorSignature) ?? throw Throw ("java/lang/NoSuchMethodError", c.JavaName + ".<init>" + ctorSignature);
 			Invoke (ctor, o, args);
 		}
-
-		/// <summary>A virtual call from Java code: dispatch on the object's class.</summary>
-		public static object? Call (JObject self, string name, string signature, params object?[] args) =>
-			Invoke (Resolve (self.Class, name + "." + signature), self, args);
 
 		public static JMethod Resolve (JClass c, string key)
 		{

@@ -26,7 +26,6 @@ namespace Android.Runtime {
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	public interface IJavaObject {
@@ -38,9 +37,7 @@ namespace Android.Runtime {
 	public struct JValue {
 		[FieldOffset (0)] JniArgumentValue value;
 
-		public JValue (bool value) { this.value = new JniArgumentValue (value); }
 		public JValue (int value) { this.value = new JniArgumentValue (value); }
-		public JValue (long value) { this.value = new JniArgumentValue (value); }
 		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
 	}
 
