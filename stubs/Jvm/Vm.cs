@@ -51,19 +51,18 @@ namespace Stubs.Jvm {
 		public JavaAttribute (string name, string signature) { Name = name; Signature = signature; }
 	}
 
+	/// <summary>A method of a Java class: its body takes the receiver (null for a static) and the arguments.</summary>
 	internal sealed class JMethod {
-		public readonly string Key;
 		public readonly bool IsStatic;
 		public readonly Func<JObject?, object?[], object?> Body;
-		public JMethod (string key, bool isStatic, Func<JObject?, object?[], object?> body) { Key = key; IsStatic = isStatic; Body = body; }
+		public JMethod (bool isStatic, Func<JObject?, object?[], object?> body) { IsStatic = isStatic; Body = body; }
 	}
 
 	internal static class Vm {
 		static readonly object gate = new ();
 		static readonly Dictionary<IntPtr, JObject> handles = new ();
 		static readonly Dictionary<string, JClass> classes = new ();
-		static readonly Dictionary<string, JavaClassAttribute> declared = new ();
-		static readonly Dictionary<string, Type> declaredTypes = new ();
+		static readonly Dictionary<string, (JavaClassAttribute attribute, Type impl)> declared = new ();
 		static readonly List<string> methodIds = new ();
 		static long nextHandle = 0x1000;
 
@@ -71,15 +70,11 @@ namespace Stubs.Jvm {
 		{
 			foreach (var t in typeof (Vm).Assembly.GetTypes ()) {
 				var a = t.GetCustomAttribute<JavaClassAttribute> ();
-				if (a != null) {
-					declared [a.Name] = a;
-					declaredTypes [a.Name] = t;
-				}
+				if (a != null)
+					declared [a.Name] = (a, t);
 			}
-			foreach (var pair in JThrowable.Hierarchy) {
-				declared [pair [0]] = new JavaClassAttribute (pair [0]) { Super = pair [1] };
-				declaredTypes [pair [0]] = typeof (JThrowable);
-			}
+			foreach (var pair in JThrowable.Hierarchy)
+				declared [pair [0]] = (new JavaClassAttribute (pair [0]) { Super = pair [1] }, typeof (JThrowable));
 			Android.Runtime.TypeManager.RegisterLoadedAssemblies ();
 		}
 
@@ -123,22 +118,24 @@ namespace Stubs.Jvm {
 			lock (gate) {
 				if (classes.TryGetValue (name, out var c))
 					return c;
-				if (name.StartsWith ("[")) {
-					c = new JClass (name, null, FindClass ("java/lang/Object"), Array.Empty<JClass> (), false, false);
-				} else if (declared.TryGetValue (name, out var a)) {
-					var impl = declaredTypes [name];
-					c = new JClass (name, impl, name == "java/lang/Object" ? null : FindClass (a.Super),
-							a.Interfaces.Select (FindClass).ToArray (), a.Interface, a.Abstract || a.Interface);
-					if (impl.GetCustomAttribute<JavaClassAttribute> ()?.Name == name)
-						c.AddMethods (impl);
-				} else {
+				if (name.StartsWith ("["))
+					return Add (new JClass (name, null, FindClass ("java/lang/Object"), Array.Empty<JClass> (), false));
+				if (!declared.TryGetValue (name, out var d))
 					throw Throw ("java/lang/NoClassDefFoundError", name);
-				}
-				classes [name] = c;
-				c.Class = name == "java/lang/Class" ? c : FindClass ("java/lang/Class");
-				Register (c);
-				return c;
+				var (a, impl) = d;
+				c = new JClass (name, impl, name == "java/lang/Object" ? null : FindClass (a.Super),
+						a.Interfaces.Select (FindClass).ToArray (), a.Abstract || a.Interface);
+				if (impl.GetCustomAttribute<JavaClassAttribute> ()?.Name == name)
+					c.AddMethods (impl);
+				return Add (c);
 			}
+		}
+
+		static JClass Add (JClass c)
+		{
+			classes [c.Name] = c;
+			c.Class = c.Name == "java/lang/Class" ? c : FindClass ("java/lang/Class");
+			return Register (c);
 		}
 
 		/// <summary>The class made for a managed type that extends a bound Java class.</summary>
@@ -148,11 +145,7 @@ namespace Stubs.Jvm {
 			lock (gate) {
 				if (classes.TryGetValue (name, out var c))
 					return c;
-				c = new JClass (name, super.Impl, super, Array.Empty<JClass> (), false, false) { ManagedType = type };
-				classes [name] = c;
-				c.Class = FindClass ("java/lang/Class");
-				Register (c);
-				return c;
+				return Add (new JClass (name, super.Impl, super, Array.Empty<JClass> (), false) { ManagedType = type });
 			}
 		}
 
@@ -172,23 +165,11 @@ namespace Stubs.Jvm {
 			return o;
 		}
 
-		public static void Construct (JClass c, JObject o, string ctorSignature, object?[] args)
-		{
-			var ctor = c.Find ("<init>." + ctorSignature) ?? throw Throw ("java/lang/NoSuchMethodError", c.JavaName + ".<init>" + ctorSignature);
-			Invoke (ctor, o, args);
-		}
+		public static void Construct (JClass c, JObject o, string ctorSignature, object?[] args) =>
+			Resolve (c, "<init>." + ctorSignature).Body (o, args);
 
-		public static JMethod Resolve (JClass c, string key)
-		{
-			return c.Find (key) ?? throw Throw ("java/lang/NoSuchMethodError", c.JavaName + "." + key);
-		}
-
-		public static object? Invoke (JMethod m, JObject? self, object?[] args)
-		{
-			if (!m.IsStatic && self == null)
-				throw Throw ("java/lang/NullPointerException", "Attempt to invoke " + m.Key + " on a null object reference");
-			return m.Body (self, args);
-		}
+		public static JMethod Resolve (JClass c, string key) =>
+			c.Find (key) ?? throw Throw ("java/lang/NoSuchMethodError", c.JavaName + "." + key);
 
 		public static IntPtr MethodId (JClass c, string name, string signature)
 		{
@@ -252,10 +233,10 @@ namespace Stubs.Jvm {
 			_ => value,
 		};
 
-		public static JMethod Bind (MethodInfo mi, JavaAttribute a)
+		public static JMethod Bind (MethodInfo mi)
 		{
 			var parameters = mi.GetParameters ();
-			return new JMethod (a.Name + "." + a.Signature, mi.IsStatic, (self, args) => {
+			return new JMethod (mi.IsStatic, (self, args) => {
 				var converted = new object? [args.Length];
 				for (int i = 0; i < args.Length; i++)
 					converted [i] = ToParameter (args [i], parameters [i].ParameterType);
@@ -278,20 +259,17 @@ namespace Stubs.Jvm {
 		public readonly Type? Impl;
 		public readonly JClass? Super;
 		public readonly JClass [] Interfaces;
-		public readonly bool IsInterface, IsAbstract;
+		public readonly bool IsAbstract;
 		public readonly Dictionary<string, JMethod> Methods = new ();
 		/// <summary>For a class made for a managed type: that type.</summary>
 		public Type? ManagedType;
 
-		JClass () : this ("", null, null, System.Array.Empty<JClass> (), false, false) {}
-
-		public JClass (string name, Type? impl, JClass? super, JClass [] interfaces, bool isInterface, bool isAbstract)
+		public JClass (string name, Type? impl, JClass? super, JClass [] interfaces, bool isAbstract)
 		{
 			Name = name;
 			Impl = impl;
 			Super = super;
 			Interfaces = interfaces;
-			IsInterface = isInterface;
 			IsAbstract = isAbstract;
 		}
 
@@ -301,7 +279,7 @@ namespace Stubs.Jvm {
 		{
 			foreach (var mi in impl.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly))
 				foreach (var a in mi.GetCustomAttributes<JavaAttribute> ())
-					Methods [a.Name + "." + a.Signature] = Vm.Bind (mi, a);
+					Methods [a.Name + "." + a.Signature] = Vm.Bind (mi);
 		}
 
 		public JMethod? Find (string key)

@@ -69,7 +69,7 @@ namespace Android.Runtime {
 			var args = JniCall.Read (key, (JniArgumentValue*) parms);
 			return JniCall.Run (() => {
 				var obj = Vm.Get (jobject) ?? throw Vm.Throw ("java/lang/NullPointerException", key);
-				return Vm.Invoke (Vm.Resolve (obj.Class, key), obj, args);
+				return Vm.Resolve (obj.Class, key).Body (obj, args);
 			});
 		}
 

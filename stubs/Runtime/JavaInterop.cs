@@ -94,7 +94,7 @@ namespace Java.Interop {
 				var args = JniCall.Read (encodedMember, parameters);
 				return JniCall.Run (() => {
 					var obj = Vm.Get (self.Handle) ?? throw Vm.Throw ("java/lang/NullPointerException", encodedMember);
-					return Vm.Invoke (Vm.Resolve (virtualCall ? obj.Class : self.JniPeerMembers.Class, encodedMember), obj, args);
+					return Vm.Resolve (virtualCall ? obj.Class : self.JniPeerMembers.Class, encodedMember).Body (obj, args);
 				});
 			}
 
@@ -122,7 +122,7 @@ namespace Java.Interop {
 					var m = Vm.Resolve (members.Class, encodedMember);
 					if (!m.IsStatic)
 						throw Vm.Throw ("java/lang/NoSuchMethodError", "not static: " + encodedMember);
-					return Vm.Invoke (m, null, args);
+					return m.Body (null, args);
 				});
 			}
 
