@@ -66,11 +66,7 @@ namespace Android.Runtime {
 		static object? Call (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
 			string key = Vm.MethodKey (jmethod);
-			var args = JniCall.Read (key, (JniArgumentValue*) parms);
-			return JniCall.Run (() => {
-				var obj = Vm.Get (jobject) ?? throw Vm.Throw ("java/lang/NullPointerException", key);
-				return Vm.Resolve (obj.Class, key).Body (obj, args);
-			});
+			return JniCall.Invoke (jobject, key, JniCall.Read (key, (JniArgumentValue*) parms));
 		}
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null);

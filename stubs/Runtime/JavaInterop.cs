@@ -89,14 +89,8 @@ namespace Java.Interop {
 			object? Virtual (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) =>
 				Call (encodedMember, self, parameters, self.GetType () == members.ManagedPeerType);
 
-			object? Call (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters, bool virtualCall)
-			{
-				var args = JniCall.Read (encodedMember, parameters);
-				return JniCall.Run (() => {
-					var obj = Vm.Get (self.Handle) ?? throw Vm.Throw ("java/lang/NullPointerException", encodedMember);
-					return Vm.Resolve (virtualCall ? obj.Class : self.JniPeerMembers.Class, encodedMember).Body (obj, args);
-				});
-			}
+			object? Call (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters, bool virtualCall) =>
+				JniCall.Invoke (self.Handle, encodedMember, JniCall.Read (encodedMember, parameters), virtualCall ? null : self.JniPeerMembers);
 
 			public void InvokeVirtualVoidMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) => Virtual (encodedMember, self, parameters);
 			public bool InvokeVirtualBooleanMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters) => (bool) Virtual (encodedMember, self, parameters)!;
@@ -148,6 +142,16 @@ namespace Java.Interop {
 				};
 			return values;
 		}
+
+		/// <summary>
+		/// Calls an instance method: dispatched on the object's class, or, when nonVirtual is given,
+		/// the method that those members' class resolves.
+		/// </summary>
+		public static object? Invoke (IntPtr self, string key, object?[] args, JniPeerMembers? nonVirtual = null) =>
+			Run (() => {
+				var obj = Vm.Get (self) ?? throw Vm.Throw ("java/lang/NullPointerException", key);
+				return Vm.Resolve (nonVirtual?.Class ?? obj.Class, key).Body (obj, args);
+			});
 
 		public static JniObjectReference Reference (object? value) => new JniObjectReference (Vm.Ref ((JObject?) value));
 
