@@ -19,6 +19,14 @@ namespace Java.Lang {
 			Handle = handle;
 		}
 
+		/// <summary>A new Java object: for a C# subclass, of the Java class made for it.</summary>
+		public unsafe Object ()
+		{
+			var r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
 		/// <summary>Binds this C# object as the Java object's peer.</summary>
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{

@@ -28,6 +28,10 @@ namespace Stubs.Jvm {
 			new[] { "java/lang/IncompatibleClassChangeError", "java/lang/LinkageError" },
 			new[] { "java/lang/NoSuchMethodError", "java/lang/IncompatibleClassChangeError" },
 			new[] { "java/lang/InstantiationException", "java/lang/Exception" },
+			new[] { "java/lang/SecurityException", "java/lang/RuntimeException" },
+			new[] { "android/util/AndroidException", "java/lang/Exception" },
+			new[] { "android/os/RemoteException", "android/util/AndroidException" },
+			new[] { "android/os/DeadObjectException", "android/os/RemoteException" },
 		};
 
 		public string? Message;

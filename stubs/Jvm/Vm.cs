@@ -35,7 +35,7 @@ namespace Stubs.Jvm {
 		public JavaException (JThrowable throwable) : base (throwable.Message) { Throwable = throwable; }
 	}
 
-	[AttributeUsage (AttributeTargets.Class)]
+	[AttributeUsage (AttributeTargets.Class, Inherited = false)]
 	internal sealed class JavaClassAttribute : Attribute {
 		public readonly string Name;
 		public string Super = "java/lang/Object";
@@ -62,7 +62,7 @@ namespace Stubs.Jvm {
 		static readonly object gate = new ();
 		static readonly Dictionary<IntPtr, JObject> handles = new ();
 		static readonly Dictionary<string, JClass> classes = new ();
-		static readonly Dictionary<string, (JavaClassAttribute attribute, Type impl)> declared = new ();
+		static readonly Dictionary<string, (JavaClassAttribute attribute, Type impl, Action<JClass>? define)> declared = new ();
 		static readonly List<string> methodIds = new ();
 		static long nextHandle = 0x1000;
 
@@ -71,10 +71,12 @@ namespace Stubs.Jvm {
 			foreach (var t in typeof (Vm).Assembly.GetTypes ()) {
 				var a = t.GetCustomAttribute<JavaClassAttribute> ();
 				if (a != null)
-					declared [a.Name] = (a, t);
+					declared [a.Name] = (a, t, null);
+				if (t.GetCustomAttribute<AidlAttribute> () is AidlAttribute aidl)
+					AidlInterface.Declare (a!.Name, aidl);
 			}
 			foreach (var pair in JThrowable.Hierarchy)
-				declared [pair [0]] = (new JavaClassAttribute (pair [0]) { Super = pair [1] }, typeof (JThrowable));
+				Declare (new JavaClassAttribute (pair [0]) { Super = pair [1] }, typeof (JThrowable));
 			Android.Runtime.TypeManager.RegisterLoadedAssemblies ();
 		}
 
@@ -99,6 +101,16 @@ namespace Stubs.Jvm {
 
 		public static IntPtr Ref (JObject? obj) => obj?.Handle ?? IntPtr.Zero;
 
+		/// <summary>Declares a class that no C# type declares alone; define adds its methods.</summary>
+		public static void Declare (JavaClassAttribute attribute, Type impl, Action<JClass>? define = null) =>
+			declared [attribute.Name] = (attribute, impl, define);
+
+		/// <summary>A new object of the Java class that T declares, with no constructor run.</summary>
+		public static T New<T> () where T : JObject => (T) Allocate (FindClass (typeof (T).GetCustomAttribute<JavaClassAttribute> ()!.Name));
+
+		/// <summary>Calls an instance method, dispatched on the object's class.</summary>
+		public static object? Call (JObject target, string key, params object?[] args) => Resolve (target.Class, key).Body (target, args);
+
 		public static JString? Str (string? value) =>
 			value == null ? null : Register (new JString { Class = FindClass ("java/lang/String"), Value = value });
 
@@ -122,11 +134,12 @@ namespace Stubs.Jvm {
 					return Add (new JClass (name, null, FindClass ("java/lang/Object"), Array.Empty<JClass> (), false));
 				if (!declared.TryGetValue (name, out var d))
 					throw Throw ("java/lang/NoClassDefFoundError", name);
-				var (a, impl) = d;
+				var (a, impl, define) = d;
 				c = new JClass (name, impl, name == "java/lang/Object" ? null : FindClass (a.Super),
 						a.Interfaces.Select (FindClass).ToArray (), a.Abstract || a.Interface);
 				if (impl.GetCustomAttribute<JavaClassAttribute> ()?.Name == name)
 					c.AddMethods (impl);
+				define?.Invoke (c);
 				return Add (c);
 			}
 		}
@@ -138,14 +151,19 @@ namespace Stubs.Jvm {
 			return Register (c);
 		}
 
-		/// <summary>The class made for a managed type that extends a bound Java class.</summary>
+		/// <summary>
+		/// The Java callable wrapper made for a managed type that extends a bound Java class: it
+		/// implements the type's bound interfaces, and its methods call the type's connectors.
+		/// </summary>
 		public static JClass ClassForManaged (Type type, JClass super)
 		{
 			string name = "mono/" + type.FullName!.Replace ('.', '/').Replace ('+', '$');
 			lock (gate) {
 				if (classes.TryGetValue (name, out var c))
 					return c;
-				return Add (new JClass (name, super.Impl, super, Array.Empty<JClass> (), false) { ManagedType = type });
+				c = new JClass (name, super.Impl, super, CallableWrappers.Interfaces (type).Where (declared.ContainsKey).Select (FindClass).ToArray (), false) { ManagedType = type };
+				CallableWrappers.AddMethods (c, type);
+				return Add (c);
 			}
 		}
 
@@ -198,6 +216,19 @@ namespace Stubs.Jvm {
 			return new JavaException (t);
 		}
 
+		/// <summary>A C# exception on its way into Java code: a Java exception keeps its Java object.</summary>
+		public static JavaException ToJava (Exception e) => e switch {
+			JavaException j => j,
+			Java.Lang.Throwable t => new JavaException ((JThrowable) Get (t.Handle)!),
+			_ => Throw ("java/lang/RuntimeException", e.Message),
+		};
+
+		/// <summary>The default value of a JNI type: what a Java field of that type starts with.</summary>
+		public static object? DefaultOf (string type) => type switch { "Z" => false, "I" => 0, "J" => 0L, _ => null };
+
+		/// <summary>The JNI type name of a signature's (or a "name.signature" key's) result.</summary>
+		public static string ReturnType (string signature) => signature.Substring (signature.IndexOf (')') + 1);
+
 		/// <summary>The JNI type names of the parameters of a signature or a "name.signature" key.</summary>
 		public static List<string> ParameterTypes (string signature)
 		{
@@ -243,10 +274,8 @@ namespace Stubs.Jvm {
 				try {
 					return FromResult (mi.Invoke (mi.IsStatic ? null : self, converted));
 				} catch (TargetInvocationException e) when (e.InnerException != null) {
-					if (e.InnerException is JavaException)
-						throw e.InnerException;
-					// Java code that fails with a C# exception fails as a Java RuntimeException.
-					throw Throw ("java/lang/RuntimeException", e.InnerException.Message);
+					// A C# exception fails the Java method as a RuntimeException, unless it carries a Java exception.
+					throw ToJava (e.InnerException);
 				}
 			});
 		}
@@ -275,11 +304,13 @@ namespace Stubs.Jvm {
 
 		public string JavaName => Name.Replace ('/', '.');
 
+		/// <summary>The Java methods of impl and of its C# base classes that declare no Java class of their own.</summary>
 		public void AddMethods (Type impl)
 		{
-			foreach (var mi in impl.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly))
-				foreach (var a in mi.GetCustomAttributes<JavaAttribute> ())
-					Methods [a.Name + "." + a.Signature] = Vm.Bind (mi);
+			for (var t = impl; t != typeof (JObject) && (t == impl || t.GetCustomAttribute<JavaClassAttribute> () == null); t = t.BaseType!)
+				foreach (var mi in t.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly))
+					foreach (var a in mi.GetCustomAttributes<JavaAttribute> ())
+						Methods.TryAdd (a.Name + "." + a.Signature, Vm.Bind (mi));
 		}
 
 		public JMethod? Find (string key)

@@ -1,6 +1,8 @@
 // Stand-in for the bound Java library io.raltalor.translatefgo (the NextGenFS file service): Java
 // classes of the stand-in VM that do real work on the files named by absolute paths. A failure gives
 // the method's failure value (false, -1 or null) and is recorded in the NGFSError passed in, if any.
+// INGFSService's Stub, Proxy and Default are made from its method list (see Jvm/Aidl.cs); destroy and
+// exit end the service's binder.
 using System;
 using System.IO;
 using System.Linq;
@@ -9,13 +11,17 @@ using Stubs.Jvm;
 namespace Stubs.NextGenFS {
 
 	[JavaClass ("io/raltalor/translatefgo/INGFSService", Interface = true, Interfaces = new[] { "android/os/IInterface" })]
+	[Aidl ("CopyFile.(Ljava/lang/String;Ljava/lang/String;Lio/raltalor/translatefgo/NGFSError;)Z",
+		"GetExistingFileSize.(Ljava/lang/String;Lio/raltalor/translatefgo/NGFSError;)I",
+		"GetFileExists.(Ljava/lang/String;Lio/raltalor/translatefgo/NGFSError;)Z",
+		"GetFileModTime.(Ljava/lang/String;Lio/raltalor/translatefgo/NGFSError;)J",
+		"ListDirectoryContents.(Ljava/lang/String;Lio/raltalor/translatefgo/NGFSError;)[Ljava/lang/String;",
+		"ReadExistingFile.(Ljava/lang/String;IILio/raltalor/translatefgo/NGFSError;)[B",
+		"RemoveFileIfExists.(Ljava/lang/String;Lio/raltalor/translatefgo/NGFSError;)Z",
+		"WriteFileContents.(Ljava/lang/String;[BIILio/raltalor/translatefgo/NGFSError;)Z",
+		"destroy.()V",
+		"exit.()V")]
 	internal sealed class JavaINGFSService : JObject {}
-
-	[JavaClass ("io/raltalor/translatefgo/INGFSService$Stub", Super = "android/os/Binder", Interfaces = new[] { "io/raltalor/translatefgo/INGFSService" }, Abstract = true)]
-	internal class JavaINGFSServiceStub : JavaBinder {
-		[Java ("asBinder", "()Landroid/os/IBinder;")]
-		JObject AsBinder () => this;
-	}
 
 	/// <summary>The caller's record of what failed: toString gives it, or "" while nothing failed.</summary>
 	[JavaClass ("io/raltalor/translatefgo/NGFSError")]
@@ -27,10 +33,17 @@ namespace Stubs.NextGenFS {
 	}
 
 	[JavaClass ("io/raltalor/translatefgo/NGFSService", Super = "io/raltalor/translatefgo/INGFSService$Stub")]
-	internal sealed class JavaNGFSService : JavaINGFSServiceStub {
+	internal sealed class JavaNGFSService : AidlStub {
 		/// <summary>The files need no context; the constructor takes one as on a device.</summary>
 		[Java ("<init>", "(Landroid/content/Context;)V")]
-		void Init (JObject? context) {}
+		void Init (JObject? context) => Init ();
+
+		/// <summary>Ends the service: its binder is dead from now on.</summary>
+		[Java ("destroy", "()V")]
+		void Destroy () => End ();
+
+		[Java ("exit", "()V")]
+		void Exit () => End ();
 
 		static T Fail<T> (JavaNGFSError? error, string operation, string? path, Exception e, T failure)
 		{

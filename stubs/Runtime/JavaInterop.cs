@@ -2,6 +2,7 @@
 // binding's "name.signature" strings on its Java class and call them in the stand-in VM.
 using System;
 using System.Runtime.InteropServices;
+using Android.Runtime;
 using Stubs.Jvm;
 
 namespace Java.Interop {
@@ -152,6 +153,28 @@ namespace Java.Interop {
 				var obj = Vm.Get (self) ?? throw Vm.Throw ("java/lang/NullPointerException", key);
 				return Vm.Resolve (nonVirtual?.Class ?? obj.Class, key).Body (obj, args);
 			});
+
+		/// <summary>
+		/// The stand-in framework's own calls: an instance method dispatched on the object's class
+		/// (or a static one, when self is a class name), with C# arguments made into Java values.
+		/// </summary>
+		public static object? Call (object self, string key, params object?[] args)
+		{
+			var values = Array.ConvertAll (args, a => a switch {
+				IJavaObject o => Vm.Get (o.Handle),
+				string s => Vm.Str (s),
+				string?[] s => Vm.Strings (s),
+				Enum e => Convert.ToInt32 (e),
+				_ => a,
+			});
+			if (self is string className)
+				return Run (() => Vm.Resolve (Vm.FindClass (className), key).Body (null, values));
+			return Invoke (((IJavaObject) self).Handle, key, values);
+		}
+
+		/// <summary>The C# object for a Java value: a wrapper, or the peer.</summary>
+		public static T? Object<T> (object? value) where T : class =>
+			Java.Lang.Object.GetObject<T> (Vm.Ref ((JObject?) value), JniHandleOwnership.DoNotTransfer);
 
 		public static JniObjectReference Reference (object? value) => new JniObjectReference (Vm.Ref ((JObject?) value));
 
