@@ -110,16 +110,8 @@ namespace Java.Interop {
 			readonly JniPeerMembers members;
 			internal JniStaticMethods (JniPeerMembers members) { this.members = members; }
 
-			object? Call (string encodedMember, JniArgumentValue* parameters)
-			{
-				var args = JniCall.Read (encodedMember, parameters);
-				return JniCall.Run (() => {
-					var m = Vm.Resolve (members.Class, encodedMember);
-					if (!m.IsStatic)
-						throw Vm.Throw ("java/lang/NoSuchMethodError", "not static: " + encodedMember);
-					return m.Body (null, args);
-				});
-			}
+			object? Call (string encodedMember, JniArgumentValue* parameters) =>
+				JniCall.InvokeStatic (() => members.Class, encodedMember, JniCall.Read (encodedMember, parameters));
 
 			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Call (encodedMember, parameters)!;
 			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Call (encodedMember, parameters)!;
@@ -154,6 +146,15 @@ namespace Java.Interop {
 				return Vm.Resolve (nonVirtual?.Class ?? obj.Class, key).Body (obj, args);
 			});
 
+		/// <summary>Calls a static method of the class that c gives.</summary>
+		public static object? InvokeStatic (Func<JClass> c, string key, object?[] args) =>
+			Run (() => {
+				var m = Vm.Resolve (c (), key);
+				if (!m.IsStatic)
+					throw Vm.Throw ("java/lang/NoSuchMethodError", "not static: " + key);
+				return m.Body (null, args);
+			});
+
 		/// <summary>
 		/// The stand-in framework's own calls: an instance method dispatched on the object's class
 		/// (or a static one, when self is a class name), with C# arguments made into Java values.
@@ -168,7 +169,7 @@ namespace Java.Interop {
 				_ => a,
 			});
 			if (self is string className)
-				return Run (() => Vm.Resolve (Vm.FindClass (className), key).Body (null, values));
+				return InvokeStatic (() => Vm.FindClass (className), key, values);
 			return Invoke (((IJavaObject) self).Handle, key, values);
 		}
 
