@@ -71,7 +71,7 @@ namespace Stubs.Jvm {
 			foreach (var t in typeof (Vm).Assembly.GetTypes ()) {
 				var a = t.GetCustomAttribute<JavaClassAttribute> ();
 				if (a != null)
-					declared [a.Name] = (a, t, null);
+					Declare (a, t);
 				if (t.GetCustomAttribute<AidlAttribute> () is AidlAttribute aidl)
 					AidlInterface.Declare (a!.Name, aidl);
 			}
