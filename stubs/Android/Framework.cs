@@ -85,6 +85,21 @@ namespace Android.OS {
 	[Register ("android/os/Bundle", DoNotGenerateAcw=true)]
 	public sealed class Bundle : Java.Lang.Object {
 		Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public Bundle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) =>
+			SetHandle (JniCall.New ("android/os/Bundle", "()V"), JniHandleOwnership.TransferLocalRef);
+
+		public bool GetBoolean (string? key) => (bool) JniCall.Call (this, "getBoolean.(Ljava/lang/String;)Z", key)!;
+
+		public int GetInt (string? key) => (int) JniCall.Call (this, "getInt.(Ljava/lang/String;)I", key)!;
+
+		public string? GetString (string? key) => Vm.Text ((JObject?) JniCall.Call (this, "getString.(Ljava/lang/String;)Ljava/lang/String;", key));
+
+		public void PutBoolean (string? key, bool value) => JniCall.Call (this, "putBoolean.(Ljava/lang/String;Z)V", key, value);
+
+		public void PutInt (string? key, int value) => JniCall.Call (this, "putInt.(Ljava/lang/String;I)V", key, value);
+
+		public void PutString (string? key, string? value) => JniCall.Call (this, "putString.(Ljava/lang/String;Ljava/lang/String;)V", key, value);
 	}
 
 	[Register ("android/os/ParcelFileDescriptor", DoNotGenerateAcw=true)]
@@ -100,27 +115,37 @@ namespace Android.OS {
 
 		public void Close () => JniCall.Call (this, "close.()V");
 
-		/// <summary>Reads what the descriptor reads, and closes the descriptor when disposed.</summary>
-		public class AutoCloseInputStream : Stream {
+		/// <summary>
+		/// The stand-in's shared base of AutoCloseInputStream and AutoCloseOutputStream: the stream of
+		/// a descriptor, one way, closing the descriptor when disposed.
+		/// </summary>
+		public abstract class AutoCloseStream : Stream {
 			readonly ParcelFileDescriptor descriptor;
 			readonly Stream stream;
+			readonly bool writes;
 
-			public AutoCloseInputStream (ParcelFileDescriptor pfd)
+			private protected AutoCloseStream (ParcelFileDescriptor pfd, bool writes)
 			{
 				descriptor = pfd;
 				stream = ((JavaFileDescriptor) Vm.Get (pfd.FileDescriptor!.Handle)!).Stream!;
+				this.writes = writes;
 			}
 
-			public override bool CanRead => true;
+			public override bool CanRead => !writes;
 			public override bool CanSeek => false;
-			public override bool CanWrite => false;
+			public override bool CanWrite => writes;
 			public override long Length => throw new NotSupportedException ();
 			public override long Position { get => throw new NotSupportedException (); set => throw new NotSupportedException (); }
-			public override void Flush () {}
-			public override int Read (byte[] buffer, int offset, int count) => stream.Read (buffer, offset, count);
+			public override void Flush () => stream.Flush ();
+			public override int Read (byte[] buffer, int offset, int count) => writes ? throw new NotSupportedException () : stream.Read (buffer, offset, count);
 			public override long Seek (long offset, SeekOrigin origin) => throw new NotSupportedException ();
 			public override void SetLength (long value) => throw new NotSupportedException ();
-			public override void Write (byte[] buffer, int offset, int count) => throw new NotSupportedException ();
+			public override void Write (byte[] buffer, int offset, int count)
+			{
+				if (!writes)
+					throw new NotSupportedException ();
+				stream.Write (buffer, offset, count);
+			}
 
 			protected override void Dispose (bool disposing)
 			{
@@ -128,6 +153,16 @@ namespace Android.OS {
 					descriptor.Close ();
 				base.Dispose (disposing);
 			}
+		}
+
+		/// <summary>Reads what the descriptor reads, and closes the descriptor when disposed.</summary>
+		public class AutoCloseInputStream : AutoCloseStream {
+			public AutoCloseInputStream (ParcelFileDescriptor pfd) : base (pfd, false) {}
+		}
+
+		/// <summary>Writes to the descriptor, and closes the descriptor when disposed.</summary>
+		public class AutoCloseOutputStream : AutoCloseStream {
+			public AutoCloseOutputStream (ParcelFileDescriptor pfd) : base (pfd, true) {}
 		}
 	}
 }
@@ -141,7 +176,19 @@ namespace Android.Content {
 
 	[Register ("android/content/Intent", DoNotGenerateAcw=true)]
 	public class Intent : Java.Lang.Object {
+		public const string ActionPackageRemoved = JavaIntent.ActionPackageRemoved;
+		public const string ExtraUid = JavaIntent.ExtraUid;
+
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public Intent (string? action) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) =>
+			SetHandle (JniCall.New ("android/content/Intent", "(Ljava/lang/String;)V", action), JniHandleOwnership.TransferLocalRef);
+
+		public Intent PutExtra (string? name, int value)
+		{
+			JniCall.Call (this, "putExtra.(Ljava/lang/String;I)Landroid/content/Intent;", name, value);
+			return this;
+		}
 	}
 }
 

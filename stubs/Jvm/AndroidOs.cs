@@ -1,5 +1,5 @@
 // Stand-in for the Java classes of the Android framework that the bound Java libraries use: binders
-// (local, remote and ended ones), parcels, contexts and file descriptors.
+// (local, remote and ended ones), parcels, bundles, intents, contexts and file descriptors.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -179,8 +179,8 @@ namespace Stubs.Jvm {
 	}
 
 	/// <summary>
-	/// Values in the order written, read back from the data position. Strings and arrays are
-	/// copied; a binder reads back as a remote binder; other objects pass by reference.
+	/// Values in the order written, read back from the data position. Strings, arrays, bundles and
+	/// intents are copied; a binder reads back as a remote binder; other objects pass by reference.
 	/// </summary>
 	[JavaClass ("android/os/Parcel")]
 	internal sealed class JavaParcel : JavaObject {
@@ -237,6 +237,8 @@ namespace Stubs.Jvm {
 			"Ljava/lang/String;" => Vm.Text ((JObject?) value),
 			"[B" => ((JArray?) value)?.Value.Clone (),
 			"[Ljava/lang/String;" => Vm.Texts ((JObject?) value),
+			"Landroid/os/Bundle;" => ((JavaBundle?) value)?.Copy (),
+			"Landroid/content/Intent;" => ((JavaIntent?) value)?.Copy (),
 			_ when AidlInterface.For (type) != null => value == null ? null : Vm.Call ((JObject) value, "asBinder.()Landroid/os/IBinder;"),
 			_ => value,
 		});
@@ -291,6 +293,82 @@ namespace Stubs.Jvm {
 		void Close () => Fd.Stream?.Dispose ();
 	}
 
+	/// <summary>Typed values by key; a key that holds no value of the asked type gives the type's default.</summary>
+	[JavaClass ("android/os/Bundle")]
+	internal sealed class JavaBundle : JavaObject {
+		Dictionary<string, object?> values = new ();
+
+		public JavaBundle Copy ()
+		{
+			var copy = Vm.New<JavaBundle> ();
+			lock (values)
+				copy.values = new (values);
+			return copy;
+		}
+
+		public T Get<T> (string? key, T otherwise)
+		{
+			lock (values)
+				return values.GetValueOrDefault (key ?? "") is T value ? value : otherwise;
+		}
+
+		public void Put (string? key, object? value)
+		{
+			lock (values)
+				values [key ?? ""] = value;
+		}
+
+		[Java ("getBoolean", "(Ljava/lang/String;)Z")]
+		bool GetBoolean (string? key) => Get (key, false);
+
+		[Java ("getInt", "(Ljava/lang/String;)I")]
+		int GetInt (string? key) => Get (key, 0);
+
+		[Java ("getString", "(Ljava/lang/String;)Ljava/lang/String;")]
+		string? GetString (string? key) => Get<string?> (key, null);
+
+		[Java ("putBoolean", "(Ljava/lang/String;Z)V")]
+		void PutBoolean (string? key, bool value) => Put (key, value);
+
+		[Java ("putInt", "(Ljava/lang/String;I)V")]
+		void PutInt (string? key, int value) => Put (key, value);
+
+		[Java ("putString", "(Ljava/lang/String;Ljava/lang/String;)V")]
+		void PutString (string? key, string? value) => Put (key, value);
+	}
+
+	/// <summary>An action and its extras.</summary>
+	[JavaClass ("android/content/Intent")]
+	internal sealed class JavaIntent : JavaObject {
+		public const string ActionPackageRemoved = "android.intent.action.PACKAGE_REMOVED";
+		public const string ExtraUid = "android.intent.extra.UID";
+
+		public string? Action;
+		public JavaBundle Extras = Vm.New<JavaBundle> ();
+
+		[Java ("<init>", "(Ljava/lang/String;)V")]
+		void Init (string? action) => Action = action;
+
+		public JavaIntent Copy ()
+		{
+			var copy = Vm.New<JavaIntent> ();
+			copy.Action = Action;
+			copy.Extras = Extras.Copy ();
+			return copy;
+		}
+
+		[Java ("putExtra", "(Ljava/lang/String;I)Landroid/content/Intent;")]
+		JavaIntent PutExtra (string? name, int value)
+		{
+			Extras.Put (name, value);
+			return this;
+		}
+	}
+
 	[JavaClass ("android/content/Context", Abstract = true)]
 	internal class JavaContext : JavaObject {}
+
+	/// <summary>The context that the framework gives a service it starts.</summary>
+	[JavaClass ("android/app/ContextImpl", Super = "android/content/Context")]
+	internal sealed class JavaContextImpl : JavaContext {}
 }

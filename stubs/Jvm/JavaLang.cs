@@ -22,6 +22,7 @@ namespace Stubs.Jvm {
 			new[] { "java/lang/RuntimeException", "java/lang/Exception" },
 			new[] { "java/lang/IllegalArgumentException", "java/lang/RuntimeException" },
 			new[] { "java/lang/IllegalStateException", "java/lang/RuntimeException" },
+			new[] { "java/lang/IllegalThreadStateException", "java/lang/IllegalArgumentException" },
 			new[] { "java/lang/NullPointerException", "java/lang/RuntimeException" },
 			new[] { "java/lang/LinkageError", "java/lang/Error" },
 			new[] { "java/lang/NoClassDefFoundError", "java/lang/LinkageError" },

@@ -38,6 +38,7 @@ namespace Android.Runtime {
 		[FieldOffset (0)] JniArgumentValue value;
 
 		public JValue (int value) { this.value = new JniArgumentValue (value); }
+		public JValue (long value) { this.value = new JniArgumentValue (value); }
 		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
 	}
 

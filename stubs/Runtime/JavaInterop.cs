@@ -161,17 +161,26 @@ namespace Java.Interop {
 		/// </summary>
 		public static object? Call (object self, string key, params object?[] args)
 		{
-			var values = Array.ConvertAll (args, a => a switch {
-				IJavaObject o => Vm.Get (o.Handle),
-				string s => Vm.Str (s),
-				string?[] s => Vm.Strings (s),
-				Enum e => Convert.ToInt32 (e),
-				_ => a,
-			});
+			var values = Values (args);
 			if (self is string className)
 				return InvokeStatic (() => Vm.FindClass (className), key, values);
 			return Invoke (((IJavaObject) self).Handle, key, values);
 		}
+
+		/// <summary>A new object of the named class, constructed with C# arguments made into Java values.</summary>
+		public static IntPtr New (string className, string constructorSignature, params object?[] args)
+		{
+			var values = Values (args);
+			return Run (() => Vm.NewObject (Vm.FindClass (className), constructorSignature, values).Handle);
+		}
+
+		static object?[] Values (object?[] args) => Array.ConvertAll (args, a => a switch {
+			IJavaObject o => Vm.Get (o.Handle),
+			string s => Vm.Str (s),
+			string?[] s => Vm.Strings (s),
+			Enum e => Convert.ToInt32 (e),
+			_ => a,
+		});
 
 		/// <summary>The C# object for a Java value: a wrapper, or the peer.</summary>
 		public static T? Object<T> (object? value) where T : class =>
