@@ -8,6 +8,12 @@ using Xunit;
 
 namespace Tests {
 
+	/// <summary>Counts the deaths that it is told of.</summary>
+	sealed class Recipient : Java.Lang.Object, IBinderDeathRecipient {
+		public int Told;
+		public void BinderDied () => Told++;
+	}
+
 	/// <summary>The file service through binders: ShizukuBinderWrapper, AIDL proxies, and services written in C#.</summary>
 	public sealed class BinderTests : IDisposable {
 		const string Descriptor = "io.raltalor.translatefgo.INGFSService";
@@ -19,11 +25,6 @@ namespace Tests {
 
 		/// <summary>The service as AIDL callers reach it: through a wrapper of its binder, so every call is a transaction.</summary>
 		static INGFSService Remote (INGFSService service) => NGFSServiceStub.AsInterface (new ShizukuBinderWrapper (service.AsBinder ()))!;
-
-		sealed class Recipient : Java.Lang.Object, IBinderDeathRecipient {
-			public int Told;
-			public void BinderDied () => Told++;
-		}
 
 		[Fact]
 		public void TheServiceWorksThroughAWrappedBinder ()
