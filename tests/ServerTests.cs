@@ -124,11 +124,16 @@ namespace Tests {
 			Assert.Equal (2, connection.Binders.Count);
 			other.Exit ();
 			Assert.False (connection.Binders [1]!.PingBinder ());
+			var third = new Connection ();
+			Assert.Equal (0, server.AddUserService (third, options));
+			var restarted = Assert.Single (third.Binders)!;
+			Assert.NotSame (binder, restarted);
+			Assert.True (restarted.PingBinder ());
 
 			Assert.Equal (0, server.RemoveUserService (connection, options));
-			Assert.False (binder.PingBinder ());
+			Assert.False (restarted.PingBinder ());
 			Assert.Equal (1, connection.Deaths);
-			Assert.Equal (1, second.Deaths);
+			Assert.Equal (1, third.Deaths);
 			Assert.True (server.RemoveUserService (connection, options) < 0);
 			Assert.True (server.AddUserService (connection, new Bundle ()) < 0);
 			Assert.True (server.AddUserService (connection, Options ("className", "io.example.Missing")) < 0);

@@ -144,17 +144,21 @@ namespace Stubs.Shizuku {
 		/// <summary>The started service's object, or null when the name gives no binder class that can be made.</summary>
 		static JObject? StartService (string? name)
 		{
+			if (string.IsNullOrEmpty (name))
+				return null;
 			try {
-				var c = Vm.FindClass (name!.Replace ('.', '/'));
+				var c = Vm.FindClass (name.Replace ('.', '/'));
 				if (!c.IsSubclassOf (Vm.FindClass ("android/os/IBinder")))
 					return null;
 				if (c.Find ("<init>.(Landroid/content/Context;)V") != null)
 					return Vm.NewObject (c, "(Landroid/content/Context;)V", new object? [] { Vm.New<JavaContextImpl> () });
 				return Vm.NewObject (c, "()V", Array.Empty<object?> ());
-			} catch (Exception e) when (e is JavaException or NullReferenceException) {
+			} catch (JavaException) {
 				return null;
 			}
 		}
+
+		static bool IsAlive (JObject? binder) => binder != null && (bool) Vm.Call (binder, "isBinderAlive.()Z")!;
 
 		/// <summary>Starts the service that the options name unless it runs, and connects the connection to it.</summary>
 		[Java ("addUserService", "(Lmoe/shizuku/server/IShizukuServiceConnection;Landroid/os/Bundle;)I")]
@@ -162,7 +166,7 @@ namespace Stubs.Shizuku {
 		{
 			string? name = options?.Get<string?> (ClassKey, null);
 			lock (gate) {
-				if (!services.TryGetValue (name ?? "", out var service) || service.Binder == null) {
+				if (!services.TryGetValue (name ?? "", out var service) || !IsAlive (service.Binder)) {
 					var instance = StartService (name);
 					if (instance == null)
 						return -1;
