@@ -19,7 +19,7 @@ namespace Stubs {
 	public static class ShizukuServer {
 		/// <summary>Starts a new server and gives its binder as another process sees it: a remote binder.</summary>
 		public static IBinder Start () =>
-			JniCall.Object<IBinder> (JniCall.Run (() => JavaBinderProxy.Of (Vm.NewObject (Vm.FindClass (Shizuku.JavaServer.Name), "()V", Array.Empty<object?> ()))))!;
+			JniCall.Object<IBinder> (JavaBinderProxy.Of (Vm.Get (JniCall.New (Shizuku.JavaServer.Name, "()V"))))!;
 	}
 }
 
@@ -208,12 +208,6 @@ namespace Stubs.Shizuku {
 			}
 		}
 
-		int FlagsOf (int uid)
-		{
-			lock (gate)
-				return flags.GetValueOrDefault (uid);
-		}
-
 		[Java ("attachApplication", "(Lmoe/shizuku/server/IShizukuApplication;Landroid/os/Bundle;)V")]
 		void AttachApplication (JObject? application, JavaBundle? args)
 		{
@@ -223,7 +217,7 @@ namespace Stubs.Shizuku {
 			var facts = Vm.New<JavaBundle> ();
 			facts.Put (VersionKey, Version);
 			facts.Put (UidKey, uid);
-			facts.Put (AllowedKey, (FlagsOf (uid) & FlagAllowed) != 0);
+			facts.Put (AllowedKey, GetFlagsForUid (uid, FlagAllowed) != 0);
 			Vm.Call (application!, "bindApplication.(Landroid/os/Bundle;)V", facts);
 		}
 
@@ -254,13 +248,17 @@ namespace Stubs.Shizuku {
 		}
 
 		[Java ("checkSelfPermission", "()Z")]
-		bool CheckSelfPermission () => (FlagsOf (getuid ()) & FlagAllowed) != 0;
+		bool CheckSelfPermission () => GetFlagsForUid (getuid (), FlagAllowed) != 0;
 
 		[Java ("shouldShowRequestPermissionRationale", "()Z")]
-		bool ShouldShowRequestPermissionRationale () => (FlagsOf (getuid ()) & FlagDenied) != 0;
+		bool ShouldShowRequestPermissionRationale () => GetFlagsForUid (getuid (), FlagDenied) != 0;
 
 		[Java ("getFlagsForUid", "(II)I")]
-		int GetFlagsForUid (int uid, int mask) => FlagsOf (uid) & mask;
+		int GetFlagsForUid (int uid, int mask)
+		{
+			lock (gate)
+				return flags.GetValueOrDefault (uid) & mask;
+		}
 
 		/// <summary>Replaces the bits of mask with those of value.</summary>
 		[Java ("updateFlagsForUid", "(III)V")]
@@ -271,7 +269,7 @@ namespace Stubs.Shizuku {
 		}
 
 		[Java ("isHidden", "(I)Z")]
-		bool IsHidden (int uid) => (FlagsOf (uid) & FlagHidden) != 0;
+		bool IsHidden (int uid) => GetFlagsForUid (uid, FlagHidden) != 0;
 
 		/// <summary>A removed package's uid (its intent's EXTRA_UID) loses its flags.</summary>
 		[Java ("dispatchPackageChanged", "(Landroid/content/Intent;)V")]
