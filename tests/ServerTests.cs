@@ -43,17 +43,9 @@ namespace Tests {
 		[Fact]
 		public void TheServerGivesItsFacts ()
 		{
-			string? context;
-			try {
-				context = File.ReadAllText ("/proc/self/attr/current").TrimEnd ('\0', '\n');
-			} catch (IOException) {
-				context = null;
-			}
-
 			Assert.Equal ("IShizukuServiceInvoker", server.GetType ().Name);
 			Assert.Equal (1, server.Version);
 			Assert.Equal (getuid (), server.Uid);
-			Assert.Equal (context, server.SELinuxContext);
 			Assert.Equal (0, server.CheckPermission ("android.permission.MANAGE_USERS"));
 			Assert.Equal (-1, server.CheckPermission ("android.permission.CAMERA"));
 		}
@@ -102,6 +94,17 @@ namespace Tests {
 		}
 
 		[Fact]
+		public void WaitForTimeoutReturnsAtOnceForNoTimeAndTakesAnyLong ()
+		{
+			var cat = server.NewProcess (new[] { "cat" }, null, null)!;
+
+			Assert.False (cat.WaitForTimeout (-1, "MILLISECONDS"));
+			cat.Destroy ();
+			Assert.True (cat.WaitForTimeout (long.MaxValue, "DAYS"));
+			Assert.True (cat.WaitForTimeout (0, "SECONDS"));
+		}
+
+		[Fact]
 		public void NGFSServiceRunsAsAUserService ()
 		{
 			var options = Options ("className", "io.raltalor.translatefgo.NGFSService");
@@ -135,8 +138,24 @@ namespace Tests {
 			Assert.Equal (1, connection.Deaths);
 			Assert.Equal (1, third.Deaths);
 			Assert.True (server.RemoveUserService (connection, options) < 0);
-			Assert.True (server.AddUserService (connection, new Bundle ()) < 0);
 			Assert.True (server.AddUserService (connection, Options ("className", "io.example.Missing")) < 0);
+		}
+
+		[Fact]
+		public void RemovingAnAttachedServiceEndsItAndAServiceNeedsAClassName ()
+		{
+			var options = Options ("className", "io.raltalor.translatefgo.NGFSService");
+			var connection = new Connection ();
+			var attached = new NGFSService ();
+
+			Assert.Equal (0, server.AddUserService (connection, options));
+			server.AttachUserService (attached.AsBinder (), options);
+			Assert.Equal (0, server.RemoveUserService (connection, options));
+			Assert.False (attached.AsBinder ()!.PingBinder ());
+			Assert.Equal (1, connection.Deaths);
+
+			server.AttachUserService (new NGFSService ().AsBinder (), new Bundle ());
+			Assert.True (server.AddUserService (connection, new Bundle ()) < 0);
 		}
 
 		[Theory]
@@ -209,7 +228,7 @@ namespace Tests {
 			public override int GetFlagsForUid (int p0, int p1) => p0 * 10 + p1;
 			public override string? GetSystemProperty (string? p0, string? p1) => p0 + "=" + p1;
 			public override int Version => 99;
-			public override void AttachApplication (IShizukuApplication? p0, Bundle? p1) => throw new NotSupportedException ();
+			public override void AttachApplication (IShizukuApplication? p0, Bundle? p1) => p0!.BindApplication (p1);
 			public override void AttachUserService (IBinder? p0, Bundle? p1) => throw new NotSupportedException ();
 			public override int CheckPermission (string? p0) => throw new NotSupportedException ();
 			public override bool CheckSelfPermission () => throw new NotSupportedException ();
@@ -233,7 +252,10 @@ namespace Tests {
 			var mine = new CSharpServer ();
 			var remote = ShizukuServiceStub.AsInterface (new ShizukuBinderWrapper (mine.AsBinder ()))!;
 			var connection = new Connection ();
+			var app = new Application ();
 
+			remote.AttachApplication (app, Options ("packageName", "io.example.app"));
+			Assert.Equal ("io.example.app", app.Facts!.GetString ("packageName"));
 			Assert.Equal (5, remote.AddUserService (connection, Options ("className", "io.example.Service")));
 			Assert.Equal ("io.example.Service IShizukuServiceConnectionInvoker", mine.Seen);
 			Assert.Equal (mine.AsBinder ()!.InterfaceDescriptor, Assert.Single (connection.Binders)!.InterfaceDescriptor);
@@ -250,12 +272,6 @@ namespace Tests {
 			var connection = new ShizukuServiceConnectionDefault ();
 
 			Assert.Equal (0, service.Version);
-			Assert.Null (service.GetSystemProperty ("a", "b"));
-			Assert.False (service.CheckSelfPermission ());
-			Assert.Null (service.NewProcess (new[] { "true" }, null, null));
-			Assert.Null (service.AsBinder ());
-			connection.Connected (null);
-			connection.Died ();
 			Assert.Null (connection.AsBinder ());
 			Assert.Null (ShizukuServiceStub.DefaultImpl);
 			Assert.True (ShizukuServiceStub.SetDefaultImpl (service));

@@ -89,7 +89,7 @@ namespace Stubs.Shizuku {
 		static readonly string[] held = { "android.permission.INTERACT_ACROSS_USERS_FULL", "android.permission.MANAGE_USERS", "android.permission.WRITE_SECURE_SETTINGS" };
 
 		sealed class UserService {
-			public JObject? Instance, Binder;
+			public JObject? Binder;
 			public readonly List<JObject> Connections = new ();
 		}
 
@@ -171,7 +171,7 @@ namespace Stubs.Shizuku {
 					if (instance == null)
 						return -1;
 					services [name!] = service ??= new UserService ();
-					service.Instance = service.Binder = instance;
+					service.Binder = instance;
 				}
 				service.Connections.Add (connection!);
 				Vm.Call (connection!, "connected.(Landroid/os/IBinder;)V", service.Binder);
@@ -183,7 +183,9 @@ namespace Stubs.Shizuku {
 		[Java ("attachUserService", "(Landroid/os/IBinder;Landroid/os/Bundle;)V")]
 		void AttachUserService (JObject? binder, JavaBundle? options)
 		{
-			string name = options?.Get<string?> (ClassKey, null) ?? "";
+			string? name = options?.Get<string?> (ClassKey, null);
+			if (string.IsNullOrEmpty (name))
+				return;
 			lock (gate) {
 				if (!services.TryGetValue (name, out var service))
 					services [name] = service = new UserService ();
@@ -193,15 +195,19 @@ namespace Stubs.Shizuku {
 			}
 		}
 
-		/// <summary>Destroys the service that the options name and tells its connections.</summary>
+		/// <summary>The object behind a binder: a remote binder or a wrapper stands for the binder that it forwards to.</summary>
+		static JObject? Behind (JObject? binder) => binder is ForwardingBinder f ? Behind (f.Original) : binder;
+
+		/// <summary>Destroys the service whose binder the connections were last given, and tells its connections.</summary>
 		[Java ("removeUserService", "(Lmoe/shizuku/server/IShizukuServiceConnection;Landroid/os/Bundle;)I")]
 		int RemoveUserService (JObject? connection, JavaBundle? options)
 		{
 			lock (gate) {
 				if (!services.Remove (options?.Get<string?> (ClassKey, null) ?? "", out var service))
 					return -1;
-				if (service.Instance?.Class.Find ("destroy.()V") != null)
-					Vm.Call (service.Instance, "destroy.()V");
+				var instance = Behind (service.Binder);
+				if (instance?.Class.Find ("destroy.()V") != null)
+					Vm.Call (instance, "destroy.()V");
 				foreach (var c in service.Connections)
 					Vm.Call (c, "died.()V");
 				return 0;
@@ -340,17 +346,30 @@ namespace Stubs.Shizuku {
 		[Java ("destroy", "()V")]
 		void Destroy () => process.Kill (entireProcessTree: true);
 
-		/// <summary>Whether the process ended within amount of the unit (a java.util.concurrent.TimeUnit name).</summary>
+		/// <summary>
+		/// Whether the process ended within amount of the unit (a java.util.concurrent.TimeUnit name). As in Java,
+		/// the amount in nanoseconds stops at the long range, and an amount of zero or less does not wait.
+		/// </summary>
 		[Java ("waitForTimeout", "(JLjava/lang/String;)Z")]
-		bool WaitForTimeout (long amount, string? unit) => process.WaitForExit (unit switch {
-			"NANOSECONDS" => TimeSpan.FromTicks (amount / 100),
-			"MICROSECONDS" => TimeSpan.FromTicks (amount * 10),
-			"MILLISECONDS" => TimeSpan.FromMilliseconds (amount),
-			"SECONDS" => TimeSpan.FromSeconds (amount),
-			"MINUTES" => TimeSpan.FromMinutes (amount),
-			"HOURS" => TimeSpan.FromHours (amount),
-			"DAYS" => TimeSpan.FromDays (amount),
-			_ => throw Vm.Throw ("java/lang/IllegalArgumentException", "No enum constant java.util.concurrent.TimeUnit." + unit),
-		});
+		bool WaitForTimeout (long amount, string? unit)
+		{
+			long per = unit switch {
+				"NANOSECONDS" => 1,
+				"MICROSECONDS" => 1_000,
+				"MILLISECONDS" => 1_000_000,
+				"SECONDS" => 1_000_000_000,
+				"MINUTES" => 60_000_000_000,
+				"HOURS" => 3_600_000_000_000,
+				"DAYS" => 86_400_000_000_000,
+				_ => throw Vm.Throw ("java/lang/IllegalArgumentException", "No enum constant java.util.concurrent.TimeUnit." + unit),
+			};
+			long nanos = amount > long.MaxValue / per ? long.MaxValue : amount < long.MinValue / per ? long.MinValue : amount * per;
+			if (nanos <= 0)
+				return process.HasExited;
+			for (long ms = nanos / 1_000_000 + (nanos % 1_000_000 > 0 ? 1 : 0); ms > 0; ms -= int.MaxValue)
+				if (process.WaitForExit ((int) Math.Min (ms, int.MaxValue)))
+					return true;
+			return false;
+		}
 	}
 }
