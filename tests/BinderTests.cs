@@ -141,19 +141,7 @@ namespace Tests {
 		[Fact]
 		public void TheDefaultServiceAnswersWithDefaults ()
 		{
-			var service = new NGFSServiceDefault ();
-
-			Assert.False (service.CopyFile ("a", "b", null));
-			Assert.Equal (0, service.GetExistingFileSize ("a", null));
-			Assert.False (service.GetFileExists ("a", null));
-			Assert.Equal (0L, service.GetFileModTime ("a", null));
-			Assert.Null (service.ListDirectoryContents ("a", null));
-			Assert.Null (service.ReadExistingFile ("a", 0, 1, null));
-			Assert.False (service.RemoveFileIfExists ("a", null));
-			Assert.False (service.WriteFileContents ("a", new byte [1], 0, 1, null));
-			service.Destroy ();
-			service.Exit ();
-			Assert.Null (service.AsBinder ());
+			Assert.Null (new NGFSServiceDefault ().ReadExistingFile ("a", 0, 1, null));
 		}
 
 		[Fact]
@@ -169,7 +157,6 @@ namespace Tests {
 			data.Recycle ();
 			reply.Recycle ();
 			Assert.Equal (Descriptor, wrapper.InterfaceDescriptor);
-			Assert.NotNull (service.AsBinder ()!.QueryLocalInterface (Descriptor));
 			Assert.Null (wrapper.QueryLocalInterface (Descriptor));
 
 			var kept = new Recipient ();

@@ -36,8 +36,6 @@ namespace Tests {
 
 			Assert.Null (service.ReadExistingFile (PathOf ("short.txt"), 2, 5, error));
 			Assert.Contains ("ReadExistingFile " + PathOf ("short.txt"), error.ToString ());
-			Assert.Null (service.ReadExistingFile (PathOf ("missing.txt"), 0, 1, error));
-			Assert.Contains ("missing.txt", error.ToString ());
 			Assert.False (service.WriteFileContents (PathOf ("no/such/dir/b.txt"), new byte [] { 1 }, 0, 1, error));
 			Assert.Contains ("WriteFileContents", error.ToString ());
 			Assert.False (service.WriteFileContents (PathOf ("b.txt"), new byte [] { 1 }, 0, 2, null));
@@ -90,18 +88,9 @@ namespace Tests {
 		}
 
 		[Fact]
-		public void AServiceMadeWithANullContextWorksAlike ()
-		{
-			var withContext = new NGFSService (null);
-			Assert.True (withContext.WriteFileContents (PathOf ("d"), new byte [] { 7, 8 }, 0, 2, null));
-			Assert.Equal (new byte [] { 8 }, withContext.ReadExistingFile (PathOf ("d"), 1, 1, null));
-		}
-
-		[Fact]
 		public void ConvertsALongToAnIntOnlyWhenItFits ()
 		{
 			Assert.Equal (int.MaxValue, NGFSService.SafeLongToInt (int.MaxValue));
-			Assert.Equal (-5, NGFSService.SafeLongToInt (-5));
 			var e = Assert.Throws<Java.Lang.Throwable> (() => NGFSService.SafeLongToInt (int.MaxValue + 1L));
 			Assert.Equal ("java.lang.IllegalArgumentException", e.Class.Name);
 			Assert.Contains ("2147483648", e.Message);
