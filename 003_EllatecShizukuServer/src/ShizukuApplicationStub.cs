@@ -116,16 +116,6 @@ namespace Ellatec.Shizuku.Server
 			get { return _members; }
 		}
 
-		/// <summary>
-		/// new hides the inherited class_ref, so code in this type gets the Stub class rather than
-		/// Binder's.
-		/// </summary>
-		internal static new IntPtr class_ref {
-			get {
-				return _members.JniPeerType.PeerReference.Handle;
-			}
-		}
-
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026", Justification = "_members.JniPeerType is PeerReferenceType.Global.")]
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -97,8 +97,6 @@ namespace Android.OS {
 
 		public void PutBoolean (string? key, bool value) => JniCall.Call (this, "putBoolean.(Ljava/lang/String;Z)V", key, value);
 
-		public void PutInt (string? key, int value) => JniCall.Call (this, "putInt.(Ljava/lang/String;I)V", key, value);
-
 		public void PutString (string? key, string? value) => JniCall.Call (this, "putString.(Ljava/lang/String;Ljava/lang/String;)V", key, value);
 	}
 

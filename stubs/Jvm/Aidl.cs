@@ -175,8 +175,5 @@ namespace Stubs.Jvm {
 
 		[Java ("asBinder", "()Landroid/os/IBinder;")]
 		JObject AsBinder () => Remote;
-
-		[Java ("getInterfaceDescriptor", "()Ljava/lang/String;")]
-		string GetInterfaceDescriptor () => AidlInterface.Of (Class).Descriptor;
 	}
 }

@@ -15,7 +15,6 @@ namespace Stubs.Jvm {
 	internal sealed class JavaIBinder : JObject {
 		public const string Transact = "transact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z";
 		public const int InterfaceTransaction = ('_' << 24) | ('N' << 16) | ('T' << 8) | 'F';
-		public const int FlagOneway = 1;
 	}
 
 	[JavaClass ("android/os/IBinder$DeathRecipient", Interface = true)]
@@ -32,7 +31,6 @@ namespace Stubs.Jvm {
 		bool ended;
 		readonly List<JObject> recipients = new ();
 
-		[Java ("attachInterface", "(Landroid/os/IInterface;Ljava/lang/String;)V")]
 		protected void AttachInterface (JObject? owner, string? descriptor)
 		{
 			this.owner = owner;
@@ -61,7 +59,7 @@ namespace Stubs.Jvm {
 			bool handled;
 			try {
 				handled = (bool) Vm.Call (this, "onTransact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", code, data, reply, flags)!;
-			} catch (JavaException e) when (reply != null && (flags & JavaIBinder.FlagOneway) == 0) {
+			} catch (JavaException e) when (reply != null) {
 				reply.SetDataPosition (0);
 				reply.WriteException (e.Throwable);
 				handled = true;
@@ -329,9 +327,6 @@ namespace Stubs.Jvm {
 
 		[Java ("putBoolean", "(Ljava/lang/String;Z)V")]
 		void PutBoolean (string? key, bool value) => Put (key, value);
-
-		[Java ("putInt", "(Ljava/lang/String;I)V")]
-		void PutInt (string? key, int value) => Put (key, value);
 
 		[Java ("putString", "(Ljava/lang/String;Ljava/lang/String;)V")]
 		void PutString (string? key, string? value) => Put (key, value);

@@ -1,5 +1,5 @@
-// Stand-in for the java.lang classes of Android's Java runtime that the bindings reach: Object, String
-// and Throwable with the exception classes that the stand-in VM and the stand-in libraries throw.
+// Stand-in for the java.lang classes of Android's Java runtime that the bindings reach: Object and
+// Throwable with the exception classes that the stand-in VM and the stand-in libraries throw.
 using System;
 
 namespace Stubs.Jvm {
@@ -36,14 +36,5 @@ namespace Stubs.Jvm {
 		};
 
 		public string? Message;
-
-		[Java ("<init>", "(Ljava/lang/String;)V")]
-		void Init (string? message) => Message = message;
-
-		[Java ("getMessage", "()Ljava/lang/String;")]
-		string? GetMessage () => Message;
-
-		[Java ("toString", "()Ljava/lang/String;")]
-		string ToJavaString () => Message == null ? Class.JavaName : Class.JavaName + ": " + Message;
 	}
 }

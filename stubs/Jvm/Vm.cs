@@ -1,7 +1,7 @@
 // Stand-in for the Java VM of Android's runtime (ART) as the JNI layer of .NET for Android sees it:
 // Java objects with handles, classes with methods keyed by "name.signature", virtual, non-virtual
 // and static calls, construction, and Java exceptions. Java classes are written in C# as subclasses
-// of JObject whose methods carry [Java (name, signature)].
+// of JObject whose methods carry [Java (name, signature)]. java.lang.String and java.lang.Class are here.
 using System;
 using System.Collections.Generic;
 using System.Linq;

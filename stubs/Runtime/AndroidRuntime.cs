@@ -1,5 +1,5 @@
 // Stand-in for Android.Runtime of Mono.Android (.NET for Android): Register attributes, handle
-// ownership, JNIEnv, peer members, and the TypeManager that maps Java classes to managed types.
+// ownership, peer members, and the TypeManager that maps Java classes to managed types.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -15,7 +15,6 @@ namespace Java.Interop {
 	/// <summary>One JNI argument (jvalue); the signature says which field holds it.</summary>
 	[StructLayout (LayoutKind.Explicit)]
 	public struct JniArgumentValue {
-		[FieldOffset (0)] internal bool z;
 		[FieldOffset (0)] internal int i;
 		[FieldOffset (0)] internal long j;
 		[FieldOffset (0)] internal IntPtr l;
@@ -128,7 +127,6 @@ namespace Java.Interop {
 			var values = new object? [types.Count];
 			for (int i = 0; i < values.Length; i++)
 				values [i] = types [i] switch {
-					"Z" => parameters [i].z,
 					"I" => parameters [i].i,
 					"J" => parameters [i].j,
 					_ => Vm.Get (parameters [i].l),
