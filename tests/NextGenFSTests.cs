@@ -38,7 +38,8 @@ namespace Tests {
 			Assert.Contains ("ReadExistingFile " + PathOf ("short.txt"), error.ToString ());
 			Assert.False (service.WriteFileContents (PathOf ("no/such/dir/b.txt"), new byte [] { 1 }, 0, 1, error));
 			Assert.Contains ("WriteFileContents", error.ToString ());
-			Assert.False (service.WriteFileContents (PathOf ("b.txt"), new byte [] { 1 }, 0, 2, null));
+			Assert.False (service.WriteFileContents (PathOf ("short.txt"), new byte [] { 1 }, 0, 2, null));
+			Assert.Equal ("abc", File.ReadAllText (PathOf ("short.txt")));
 		}
 
 		[Fact]

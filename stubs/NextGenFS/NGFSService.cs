@@ -52,12 +52,14 @@ namespace Stubs.NextGenFS {
 			return failure;
 		}
 
+		/// <summary>Replaces the file with contents[offset, offset+length); a bad range leaves the file as it was.</summary>
 		[Java ("WriteFileContents", "(Ljava/lang/String;[BIILio/raltalor/translatefgo/NGFSError;)Z")]
 		bool WriteFileContents (string? filename, byte[]? contents, int offset, int length, JavaNGFSError? error)
 		{
 			try {
+				var bytes = new ArraySegment<byte> (contents!, offset, length);
 				using var file = new FileStream (filename!, FileMode.Create, FileAccess.Write);
-				file.Write (contents!, offset, length);
+				file.Write (bytes);
 				return true;
 			} catch (Exception e) {
 				return Fail (error, "WriteFileContents", filename, e, false);
