@@ -79,6 +79,8 @@ namespace Tests {
 			Assert.Equal (1, recipient.Told);
 			var e = Assert.Throws<Java.Lang.Throwable> (() => remote.GetFileExists (dir, null));
 			Assert.Equal ("android.os.DeadObjectException", e.Class.Name);
+			e = Assert.Throws<Java.Lang.Throwable> (() => binder.LinkToDeath (new Recipient (), 0));
+			Assert.Equal ("android.os.DeadObjectException", e.Class.Name);
 		}
 
 		/// <summary>A service written in C#: it records each call and answers from its own values.</summary>

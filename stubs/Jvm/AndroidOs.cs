@@ -21,7 +21,7 @@ namespace Stubs.Jvm {
 	internal sealed class JavaDeathRecipient : JObject {}
 
 	/// <summary>
-	/// A local binder. Once ended (its service has exited) it is dead: transact throws
+	/// A local binder. Once ended (its service has exited) it is dead: transact and linkToDeath throw
 	/// DeadObjectException, ping and alive give false, and its death recipients have been told.
 	/// </summary>
 	[JavaClass ("android/os/Binder", Interfaces = new[] { "android/os/IBinder" })]
@@ -81,8 +81,11 @@ namespace Stubs.Jvm {
 		[Java ("linkToDeath", "(Landroid/os/IBinder$DeathRecipient;I)V")]
 		void LinkToDeath (JObject recipient, int flags)
 		{
-			lock (recipients)
+			lock (recipients) {
+				if (ended)
+					throw Vm.Throw ("android/os/DeadObjectException", null);
 				recipients.Add (recipient);
+			}
 		}
 
 		[Java ("unlinkToDeath", "(Landroid/os/IBinder$DeathRecipient;I)Z")]
