@@ -77,6 +77,7 @@ namespace Tests {
 			Assert.False (binder.PingBinder ());
 			Assert.False (binder.IsBinderAlive);
 			Assert.Equal (1, recipient.Told);
+			Assert.False (binder.UnlinkToDeath (recipient, 0));
 			var e = Assert.Throws<Java.Lang.Throwable> (() => remote.GetFileExists (dir, null));
 			Assert.Equal ("android.os.DeadObjectException", e.Class.Name);
 			e = Assert.Throws<Java.Lang.Throwable> (() => binder.LinkToDeath (new Recipient (), 0));

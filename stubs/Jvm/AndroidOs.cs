@@ -22,7 +22,8 @@ namespace Stubs.Jvm {
 
 	/// <summary>
 	/// A local binder. Once ended (its service has exited) it is dead: transact and linkToDeath throw
-	/// DeadObjectException, ping and alive give false, and its death recipients have been told.
+	/// DeadObjectException, ping, alive and unlinkToDeath give false, and its death recipients have
+	/// been told.
 	/// </summary>
 	[JavaClass ("android/os/Binder", Interfaces = new[] { "android/os/IBinder" })]
 	internal class JavaBinder : JavaObject {
@@ -92,7 +93,7 @@ namespace Stubs.Jvm {
 		bool UnlinkToDeath (JObject recipient, int flags)
 		{
 			lock (recipients)
-				return recipients.Remove (recipient);
+				return !ended && recipients.Remove (recipient);
 		}
 
 		/// <summary>Writes the descriptor and then each argument, one line each.</summary>
