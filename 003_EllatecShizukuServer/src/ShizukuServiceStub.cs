@@ -86,11 +86,10 @@ namespace Ellatec.Shizuku.Server
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniObjectReference o;
 			// GetType() rather than the stub type is passed, so a managed subclass gets an
 			// instance of its own generated Java class. Otherwise Java calls would never reach the
 			// subclass overrides.
-			o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle must be set before FinishCreateInstance runs the Java constructor. If
 			// that constructor calls back into an overridden method, the callback has to find this
 			// peer. TransferLocalRef hands the local reference to this object, which then owns it.
